@@ -8,12 +8,22 @@ namespace SymDec16UserControl.SymDec16Configuration {
         public event SaveXmlToDevice SaveDataToDevice {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                a += value;
+                saveXmlToDevice += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                a -= value;
+                saveXmlToDevice -= value;
             }
+        }
+        
+        /// <summary>
+        /// Hands the whole document to the SaveDataToDevice handler and returns its answer; false
+        /// where no handler is attached.
+        /// </summary>
+        private bool SendConfiguration(string dataXml) {
+            if (saveXmlToDevice == null)
+                return false;
+            return saveXmlToDevice(dataXml);
         }
         
         #region Variables
@@ -180,5 +190,112 @@ namespace SymDec16UserControl.SymDec16Configuration {
             }
             base.Dispose(disposing);
         }
+
+        #region Component Designer generated code
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.MenuTabControl = new System.Windows.Forms.TabControl();
+            this.CamerasTab = new System.Windows.Forms.TabPage();
+            this.ScheduleTab = new System.Windows.Forms.TabPage();
+            this.AlarmsTab = new System.Windows.Forms.TabPage();
+            this.UsersTab = new System.Windows.Forms.TabPage();
+            this.NetworkTab = new System.Windows.Forms.TabPage();
+            this.DisplayTab = new System.Windows.Forms.TabPage();
+            this.SystemTab = new System.Windows.Forms.TabPage();
+            this.InfoTab = new System.Windows.Forms.TabPage();
+            this.SaveButton = new System.Windows.Forms.Button();
+            this.errProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.InitializeCamerasPage();
+            this.InitializeAlarmsPage();
+            this.InitializeNetworkPage();
+            this.InitializeSystemPage();
+            this.InitializeOtherPages();
+            // 
+            // MenuTabControl
+            // 
+            this.MenuTabControl.Controls.Add(this.CamerasTab);
+            this.MenuTabControl.Controls.Add(this.ScheduleTab);
+            this.MenuTabControl.Controls.Add(this.AlarmsTab);
+            this.MenuTabControl.Controls.Add(this.UsersTab);
+            this.MenuTabControl.Controls.Add(this.NetworkTab);
+            this.MenuTabControl.Controls.Add(this.DisplayTab);
+            this.MenuTabControl.Controls.Add(this.SystemTab);
+            this.MenuTabControl.Controls.Add(this.InfoTab);
+            this.MenuTabControl.Location = new System.Drawing.Point(0, 0);
+            this.MenuTabControl.Name = "MenuTabControl";
+            this.MenuTabControl.SelectedIndex = 0;
+            this.MenuTabControl.Size = new System.Drawing.Size(760, 520);
+            // 
+            // CamerasTab
+            // 
+            this.CamerasTab.Name = "CamerasTab";
+            this.CamerasTab.Text = "Cameras";
+            // 
+            // ScheduleTab
+            // 
+            this.ScheduleTab.Name = "ScheduleTab";
+            this.ScheduleTab.Text = "Schedule";
+            // 
+            // AlarmsTab
+            // 
+            this.AlarmsTab.Name = "AlarmsTab";
+            this.AlarmsTab.Text = "Alarms";
+            // 
+            // UsersTab
+            // 
+            this.UsersTab.Name = "UsersTab";
+            this.UsersTab.Text = "Users";
+            // 
+            // NetworkTab
+            // 
+            this.NetworkTab.Name = "NetworkTab";
+            this.NetworkTab.Text = "Network";
+            // 
+            // DisplayTab
+            // 
+            this.DisplayTab.Name = "DisplayTab";
+            this.DisplayTab.Text = "Display";
+            // 
+            // SystemTab
+            // 
+            this.SystemTab.Name = "SystemTab";
+            this.SystemTab.Text = "System";
+            // 
+            // InfoTab
+            // 
+            this.InfoTab.Name = "InfoTab";
+            this.InfoTab.Text = "Info";
+            // 
+            // SaveButton
+            // 
+            this.SaveButton.Location = new System.Drawing.Point(672, 528);
+            this.SaveButton.Name = "SaveButton";
+            this.SaveButton.Size = new System.Drawing.Size(75, 23);
+            this.SaveButton.Text = "Save";
+            this.SaveButton.Click += new System.EventHandler(this.SaveButton_Click);
+            // 
+            // errProvider
+            // 
+            this.errProvider.ContainerControl = this;
+            // 
+            // imageList1
+            // 
+            this.imageList1.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.imageList1.ImageSize = new System.Drawing.Size(16, 16);
+            // 
+            // SymDec16ConfigControl
+            // 
+            this.Controls.Add(this.MenuTabControl);
+            this.Controls.Add(this.SaveButton);
+            this.Name = "SymDec16ConfigControl";
+            this.Size = new System.Drawing.Size(760, 560);
+            this.Load += new System.EventHandler(this.SymDec16ConfigControl_Load);
+        }
+        #endregion
     }
 }

@@ -1,0 +1,6 @@
+namespace SymDec16UserControl.SymDec16Configuration {
+    public partial class SymDec16ConfigControl {
+        private void InitializeSystemPage() {
+        }
+    }
+}
