@@ -1,6 +1,0 @@
-namespace SymDec16UserControl.SymDec16Configuration {
-    public partial class SymDec16ConfigControl {
-        private void InitializeNetworkPage() {
-        }
-    }
-}
