@@ -552,7 +552,7 @@ namespace SymDec16UserControl.SymDec16Configuration
 
             if (alarmNumber < aaioMacro.Count)
             {
-                _symDec16ConfigControl.AAIOMComboBox.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.AAIOIMComboBox, Convert.ToInt32(aaioMacro[alarmNumber].Attributes["value"].Value), false);
+                _symDec16ConfigControl.AAIOMComboBox.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.AAIOMComboBox, Convert.ToInt32(aaioMacro[alarmNumber].Attributes["value"].Value), false);
             }
 
             // The input-action groups are matched to alarms by document order, not by any name

@@ -1047,7 +1047,8 @@ namespace SymDec16UserControl.SymDec16Configuration
                 nod = _symDec16ConfigControl.GetNodes("//GroupElement[@name='MotionDetection']/GroupElement[@name='Sensitivity']/ParamElement");
                 if (camNumber < nod.Count)
                 {
-                    nod[camNumber].Attributes["value"].Value = _symDec16ConfigControl.CMSCombobox.SelectedIndex.ToString();
+                    // Saved one above the combo index, as GetCamerasMotion reads it one below.
+                    nod[camNumber].Attributes["value"].Value = (_symDec16ConfigControl.CMSCombobox.SelectedIndex + 1).ToString();
                 }
 
                 //Target Sensor Size

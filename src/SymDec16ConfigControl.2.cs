@@ -929,6 +929,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     {
                         LocalUsersList.RemoveAt(index);
                         cboLocalUser.SelectedIndex = 0;
+                        GetCurrnetUser();
                     }
                     else
                     {
