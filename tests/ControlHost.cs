@@ -68,6 +68,20 @@ namespace SymDec16UserControl.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Opens the named tab pages, outermost first, as a user would before clicking a button on
+        /// them (a button on a hidden page does not click).
+        /// </summary>
+        public void ShowPage(params string[] pages)
+        {
+            foreach (string page in pages)
+            {
+                TabPage tab = Get<TabPage>(page);
+                ((TabControl)tab.Parent).SelectedTab = tab;
+            }
+            Application.DoEvents();
+        }
+
         public void Select(ComboBox combo, int index)
         {
             combo.SelectedIndex = index;
