@@ -15,7 +15,7 @@ namespace SymDec16UserControl.SymDec16Configuration
 
             foreach (char chValue in strText)
             {
-                if (Char.IsWhiteSpace(chValue) || Char.IsControl(chValue))
+                if (Char.IsWhiteSpace(chValue))
                     return false;
             }
 
