@@ -600,8 +600,8 @@ namespace SymDec16UserControl.SymDec16Configuration
                 {
                     if (strArraySplit[cnt].Length > 0 && isNumeric(strArraySplit[cnt]))
                     {
-                        long temp = Convert.ToInt64(strArraySplit[cnt]);
-                        if ((temp < 0) || (temp >= 256))
+                        long temp;
+                        if (!long.TryParse(strArraySplit[cnt], out temp) || (temp < 0) || (temp >= 256))
                             blnValidStatus = false;
                     }
                     else
@@ -925,7 +925,13 @@ namespace SymDec16UserControl.SymDec16Configuration
                 {
                     int index = cboLocalUser.SelectedIndex;
 
-                    if (!isLastAdmin(index))
+                    // The blank slot that Add selects holds no stored user, so deleting it only
+                    // goes back to the first user.
+                    if (index >= LocalUsersList.Count)
+                    {
+                        cboLocalUser.SelectedIndex = 0;
+                    }
+                    else if (!isLastAdmin(index))
                     {
                         LocalUsersList.RemoveAt(index);
                         cboLocalUser.SelectedIndex = 0;

@@ -235,10 +235,14 @@ namespace SymDec16UserControl.SymDec16Configuration
         {
             XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='TextTimeout']");
 
-            // Uses SelectedItem, not Text, so a value typed into the box is not saved. If nothing
-            // is selected, SelectedItem is null and ToString throws, leaving the earlier settings
-            // written and this one unchanged.
-            cAttrList.Attributes["value"].Value = _symDec16ConfigControl.DTextTimeoutcomboBox.SelectedItem.ToString();
+            // Uses Text, so a value typed into the box, or a stored one that matches no list item,
+            // is saved as shown. Text that is not a number from 0 to 99, the range that
+            // GetTextTimeout shows, leaves the stored value unchanged.
+            int cTextTimeout;
+            if (int.TryParse(_symDec16ConfigControl.DTextTimeoutcomboBox.Text, out cTextTimeout) && cTextTimeout >= 0 && cTextTimeout <= 99)
+            {
+                cAttrList.Attributes["value"].Value = _symDec16ConfigControl.DTextTimeoutcomboBox.Text;
+            }
         }
 
         #endregion

@@ -132,7 +132,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             // that starts with NUL counts as empty.
             if (username.Contains("\0"))
             {
-                username = username.Substring(0, username.IndexOf("\0"));
+                username = username.Substring(0, username.IndexOf('\0'));
             }
 
             if (username == string.Empty)

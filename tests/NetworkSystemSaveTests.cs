@@ -219,6 +219,7 @@ namespace SymDec16UserControl.Tests
                 host.Select(c.AAIOAIComboBox, 2);
                 host.Select(c.AAIOIMComboBox, 3);
                 c.DCamTitlescheckBox.Checked = false;
+                c.DTextTimeoutcomboBox.Text = "05";
                 c.SSOTNumericUpDown.Value = 7;
                 c.NSNTPS1TextBox.Text = "10.0.0.9";
                 host.ShowPage("UsersTab");
@@ -234,6 +235,7 @@ namespace SymDec16UserControl.Tests
                 Assert.Equal("1", Value(saved, "//GroupElement[@name='Resolution']/ParamElement[@name='Camera3']"));
                 Assert.Equal("3", Value(saved, "//GroupElement[@name='InputMode']/ParamElement[@name='AlarmInput3']"));
                 Assert.Equal("0", Value(saved, Param("DisplaySettings", "DisplayTitle")));
+                Assert.Equal("05", Value(saved, Param("DisplaySettings", "TextTimeout")));
                 Assert.Equal("7", Value(saved, Param("SystemSettings", "Security", "OperatorTimeout")));
                 Assert.Equal("10.0.0.9", Value(saved, Param("NetworkSettings", "Services", "NTPPrimaryServerIPAdress")));
                 Assert.Equal("chief", Value(saved, "//GroupElement[@name='User1']/ParamElement[@name='Username']"));

@@ -171,6 +171,14 @@ namespace SymDec16UserControl.Tests
 
                 Assert.Equal(new[] { "Are you sure?" }, host.Messages);
                 Assert.Equal(new[] { "admin", "operator.1" }, Names(host));
+
+                host.Click("cmdAddLocalUser");
+                host.Click("cmdDeleteLocalUser");
+
+                Assert.Equal(new[] { "admin", "operator.1" }, Names(host));
+                Assert.Equal(0, host.Control.cboLocalUser.SelectedIndex);
+                Assert.Equal("admin", host.Control.txtLocalUserName.Text);
+                Assert.False(host.Control.txtLocalUserName.Enabled);
             }
         }
 
