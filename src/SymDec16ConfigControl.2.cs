@@ -900,6 +900,13 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// </summary>
         private void cmdAddLocalUser_Click(object sender, System.EventArgs e)
         {
+            // Every slot holds a user, so there is no blank slot to add into.
+            if (LocalUsersList.Count >= cboLocalUser.Items.Count)
+            {
+                MessageBox.Show("All user slots are in use, Add won't allow");
+                return;
+            }
+
             //Add local user
             addUser = true;
             // Selecting the index equal to Count points one past the stored users, so the next Set

@@ -158,6 +158,19 @@ namespace SymDec16UserControl.Tests
                 Assert.Equal(new[] { "admin", "supervisor", "operator.1", "guest" }, Names(host));
                 Assert.Equal(3, control.cboLocalUser.SelectedIndex);
             }
+
+            using (ControlHost host = OnUsersPage(doc =>
+            {
+                for (int i = 4; i <= 25; i++)
+                    SlotValue(doc, "User" + i, "Username").Value = "user" + i;
+            }))
+            {
+                host.Click("cmdAddLocalUser");
+
+                Assert.Equal(new[] { "All user slots are in use, Add won't allow" }, host.Messages);
+                Assert.Equal(25, Names(host).Length);
+                Assert.Equal("admin", host.Control.txtLocalUserName.Text);
+            }
         }
 
         [Fact]
