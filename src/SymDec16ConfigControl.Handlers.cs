@@ -17,8 +17,7 @@ namespace SymDec16UserControl.SymDec16Configuration
         private void SaveButton_Click(object sender, System.EventArgs e)
         {
             //Update the Date and Time values
-            bool IsDateTimeChanged = IsDateTimeValuesChanged();
-            if (IsDateTimeChanged)
+            if (IsDateTimeValuesChanged())
             {
                 // When any date or time field differs from what the XML holds, the reserved bit is
                 // written as "0". Otherwise it is written as "1", so the flag always tracks
@@ -68,8 +67,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             {
                 // The whole XML document is sent in one piece. It therefore carries every tab's
                 // values written above, not just the network ones.
-                bool Status = SendConfiguration(symDec16XmlDoc.OuterXml);
-                if (Status)
+                if (SendConfiguration(symDec16XmlDoc.OuterXml))
                 {
                     MessageBox.Show("Data has been sent successfully");
                     this.Cursor = Cursors.Default;
@@ -107,13 +105,11 @@ namespace SymDec16UserControl.SymDec16Configuration
             else
             {
                 //  get the year value and convert it into 2 digits and assign it to xml
-                int year = Convert.ToInt32(STDCDDateTimePicker.Value.Year), tempYear;
-
                 // The XML keeps the year as an offset from 2000, for example 2024 is stored as
                 // "24". The comparisons are string comparisons of unpadded numbers, so "05" in the
                 // XML would count as changed against 5.
-                tempYear = (year - 2000);
-                if (pCurrentYear.Attributes["value"].Value != tempYear.ToString())
+                int year = STDCDDateTimePicker.Value.Year - 2000;
+                if (pCurrentYear.Attributes["value"].Value != year.ToString())
                     return true;
                 else if (pCurrentMonth.Attributes["value"].Value != STDCDDateTimePicker.Value.Month.ToString())
                     return true;
@@ -210,10 +206,10 @@ namespace SymDec16UserControl.SymDec16Configuration
                 // selected tab index is saved and restored.
                 if (CamerasTabControl.TabPages.Contains(MotionTab))
                 { 
-                    int temp = CamerasTabControl.SelectedIndex;
+                    int selectedTab = CamerasTabControl.SelectedIndex;
                     CamerasTabControl.Controls.Remove(this.MotionTab);
                     CamerasTabControl.Controls.Remove(this.AdjustVideoTab);
-                    CamerasTabControl.SelectedIndex = temp;
+                    CamerasTabControl.SelectedIndex = selectedTab;
                 }
             }
             else
@@ -239,12 +235,12 @@ namespace SymDec16UserControl.SymDec16Configuration
 
                 if (!CamerasTabControl.TabPages.Contains(MotionTab))
                 {
-                    int temp = CamerasTabControl.SelectedIndex;
+                    int selectedTab = CamerasTabControl.SelectedIndex;
                     // Re-added pages go to the end of the tab order, not back to their first
                     // position.
                     CamerasTabControl.Controls.Add(this.MotionTab);
                     CamerasTabControl.Controls.Add(this.AdjustVideoTab);
-                    CamerasTabControl.SelectedIndex = temp;
+                    CamerasTabControl.SelectedIndex = selectedTab;
                 }
             }
         }
@@ -588,8 +584,8 @@ namespace SymDec16UserControl.SymDec16Configuration
         private static bool ValidateIPAddress(string ipAddress)
         {
             bool blnValidStatus = true;
-            char[] colon = ".".ToCharArray();
-            String[] strArraySplit = ipAddress.Split(colon);
+            char[] dot = ".".ToCharArray();
+            String[] strArraySplit = ipAddress.Split(dot);
             if (ipAddress.EndsWith("."))
                 blnValidStatus = false;
             else if ((strArraySplit.Length > 4) || (strArraySplit.Length < 4))
@@ -600,8 +596,8 @@ namespace SymDec16UserControl.SymDec16Configuration
                 {
                     if (strArraySplit[cnt].Length > 0 && isNumeric(strArraySplit[cnt]))
                     {
-                        long temp;
-                        if (!long.TryParse(strArraySplit[cnt], out temp) || (temp < 0) || (temp >= 256))
+                        long segment;
+                        if (!long.TryParse(strArraySplit[cnt], out segment) || (segment < 0) || (segment >= 256))
                             blnValidStatus = false;
                     }
                     else
@@ -678,7 +674,7 @@ namespace SymDec16UserControl.SymDec16Configuration
         internal int GetValidRatesIndex(ComboBox cBox, int valueToBeSet, bool blnToAssignTocombo)
         {
             int retRate = valueToBeSet;
-            string[] slabel=null;
+            string[] slabel;
             if (cBox.Items[0].ToString() == "30 fps")
             {
                 slabel = arrNTSCRates; //60i,30p
@@ -693,7 +689,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             if (blnToAssignTocombo == true)
             {
                 if (valueToBeSet < slabel.Length)
-                    strRate = (string)slabel.GetValue(valueToBeSet);
+                    strRate = slabel[valueToBeSet];
                 else
                 {
                     retRate = cBox.Items.Count - 1;
@@ -716,7 +712,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                 strRate = cBox.Items[cBox.SelectedIndex].ToString();
                 for (int i = 0; i < slabel.Length; i++)
                 {
-                    if ((string)slabel.GetValue(i) == strRate)
+                    if (slabel[i] == strRate)
                     {
                         retRate = i;
                         break;
@@ -781,7 +777,7 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// </summary>
         private void LoadUserTabs()
         {
-            // The first user is selected before the list is read, so GetCurrnetUser starts from
+            // The first user is selected before the list is read, so GetCurrentUser starts from
             // index 0.
             cboLocalUser.SelectedIndex = 0;
             
@@ -803,7 +799,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                 btnSetLocalUser.Enabled = false;
             }
             else
-                GetCurrnetUser();
+                GetCurrentUser();
 
         }
 
@@ -816,7 +812,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             // from reloading a stored user into the fields.
             if (addUser == false)
             {
-                GetCurrnetUser();
+                GetCurrentUser();
                 SetLocalUserFields(false);
             }
 
@@ -868,16 +864,15 @@ namespace SymDec16UserControl.SymDec16Configuration
 
             SetLocalUserFields(false);
 
-            int thisindex = cboLocalUser.SelectedIndex;
             LocalUserConfig oUser = CreateLocalUser();
 
             // An existing slot is replaced in place so its position and selection stay the same.
             // An index past the end appends a new user.
-            if (thisindex < LocalUsersList.Count)
+            if (index < LocalUsersList.Count)
             {
-                LocalUsersList.RemoveAt(thisindex);
-                LocalUsersList.Insert(thisindex, oUser);
-                cboLocalUser.SelectedIndex = thisindex;
+                LocalUsersList.RemoveAt(index);
+                LocalUsersList.Insert(index, oUser);
+                cboLocalUser.SelectedIndex = index;
             }
             else
             {
@@ -942,7 +937,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     {
                         LocalUsersList.RemoveAt(index);
                         cboLocalUser.SelectedIndex = 0;
-                        GetCurrnetUser();
+                        GetCurrentUser();
                     }
                     else
                     {
@@ -958,9 +953,9 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// <summary>
         /// Get Current User
         /// </summary>
-        private void GetCurrnetUser()
+        private void GetCurrentUser()
         {
-            int index = Convert.ToInt32(cboLocalUser.SelectedIndex);
+            int index = cboLocalUser.SelectedIndex;
 
             //Check if selected index is within range
             if (LocalUsersList.Count <= index)
