@@ -98,38 +98,38 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// </summary>
         private void GetSystemTimeDate()
         {
-            XmlNode xmlNode;
-            XmlNode xmlNode1;
-            XmlNode xmlNode2;
-            XmlNode xmlNode3;
-            XmlNode xmlNode4;
-            XmlNode xmlNode5;
-            XmlNode xmlNode6;
+            XmlNode hourNode;
+            XmlNode minuteNode;
+            XmlNode secondNode;
+            XmlNode yearNode;
+            XmlNode monthNode;
+            XmlNode dateNode;
+            XmlNode settingNode;
 
-            xmlNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentHour']");
-            xmlNode1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMinute']");
-            xmlNode2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentSecond']");
-            xmlNode3 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentYear']");
-            xmlNode4 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMonth']");
-            xmlNode5 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentDate']");
+            hourNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentHour']");
+            minuteNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMinute']");
+            secondNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentSecond']");
+            yearNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentYear']");
+            monthNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMonth']");
+            dateNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentDate']");
 
             // Convert.ToInt32 throws FormatException on text that is not a whole number. A null
             // string would give 0, which then fails in the DateTime constructor below for month or
             // day.
-            int hour = Convert.ToInt32(xmlNode.Attributes["value"].Value);
-            int minute = Convert.ToInt32(xmlNode1.Attributes["value"].Value);
-            int second = Convert.ToInt32(xmlNode2.Attributes["value"].Value);
-            int year = Convert.ToInt32(xmlNode3.Attributes["value"].Value);
-            int month = Convert.ToInt32(xmlNode4.Attributes["value"].Value);
-            int date = Convert.ToInt32(xmlNode5.Attributes["value"].Value);
+            int hour = Convert.ToInt32(hourNode.Attributes["value"].Value);
+            int minute = Convert.ToInt32(minuteNode.Attributes["value"].Value);
+            int second = Convert.ToInt32(secondNode.Attributes["value"].Value);
+            int year = Convert.ToInt32(yearNode.Attributes["value"].Value);
+            int month = Convert.ToInt32(monthNode.Attributes["value"].Value);
+            int date = Convert.ToInt32(dateNode.Attributes["value"].Value);
 
             // The year is stored as an offset from 2000, so a stored 24 gives 2024. The DateTime
             // constructor throws ArgumentOutOfRangeException for an impossible date, such as month
             // 0 or 31 February.
             _symDec16ConfigControl.STDCTTimeDatePicker.Value = new DateTime(2000 + year, month, date, hour, minute, second, 0);
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='TimeFormat']");
-            int timeFormat = Convert.ToInt32(xmlNode6.Attributes["value"].Value);
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='TimeFormat']");
+            int timeFormat = Convert.ToInt32(settingNode.Attributes["value"].Value);
             // The picker format is set from the raw stored number, while the combo box gets the
             // index chosen by GetNearestIndex. The two can disagree if the stored number is not an
             // exact entry.
@@ -148,13 +148,13 @@ namespace SymDec16UserControl.SymDec16Configuration
             // the time picker and the date part only from the date picker.
             _symDec16ConfigControl.STDCDDateTimePicker.Value = new DateTime(2000 + year, month, date, hour, minute, second, 0);
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetTimeZone']");
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetTimeZone']");
             // This call uses the two-argument overload of GetNearestIndex, unlike the other
             // lookups, which pass false as a third argument.
-            _symDec16ConfigControl.STDTZDomainUpDown.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.STDTZDomainUpDown, Convert.ToInt32(xmlNode6.Attributes["value"].Value));
+            _symDec16ConfigControl.STDTZDomainUpDown.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.STDTZDomainUpDown, Convert.ToInt32(settingNode.Attributes["value"].Value));
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='DateFormat']");
-            int dateFormat = Convert.ToInt32(xmlNode6.Attributes["value"].Value);
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='DateFormat']");
+            int dateFormat = Convert.ToInt32(settingNode.Attributes["value"].Value);
             _symDec16ConfigControl.STDDFComboBox.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.STDDFComboBox, dateFormat, false);
 
             // Only 0, 1 and 2 set a display pattern: month first, day first, or year first. Any
@@ -175,8 +175,8 @@ namespace SymDec16UserControl.SymDec16Configuration
                 _symDec16ConfigControl.STDCDDateTimePicker.CustomFormat = "yyyy / MM / dd";
             }
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetRegion']");
-            _symDec16ConfigControl.STDDSComboBox.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.STDDSComboBox, Convert.ToInt32(xmlNode6.Attributes["value"].Value), false);
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetRegion']");
+            _symDec16ConfigControl.STDDSComboBox.SelectedIndex = _symDec16ConfigControl.GetNearestIndex(_symDec16ConfigControl.STDDSComboBox, Convert.ToInt32(settingNode.Attributes["value"].Value), false);
 
         }
 
@@ -326,59 +326,55 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// </summary>
         private void SetSystemTimeDate()
         {
-            XmlNode xmlNode;
-            XmlNode xmlNode1;
-            XmlNode xmlNode2;
-            XmlNode xmlNode3;
-            XmlNode xmlNode4;
-            XmlNode xmlNode5;
-            XmlNode xmlNode6;
+            XmlNode hourNode;
+            XmlNode minuteNode;
+            XmlNode secondNode;
+            XmlNode yearNode;
+            XmlNode monthNode;
+            XmlNode dateNode;
+            XmlNode settingNode;
 
 
-            xmlNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentHour']");
-            xmlNode1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMinute']");
-            xmlNode2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentSecond']");
-            xmlNode3 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentYear']");
-            xmlNode4 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMonth']");
-            xmlNode5 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentDate']");
+            hourNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentHour']");
+            minuteNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMinute']");
+            secondNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentSecond']");
+            yearNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentYear']");
+            monthNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentMonth']");
+            dateNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='CurrentDate']");
 
             // Only the hour, minute and second of the time picker are kept. Its date part is
             // ignored.
-            xmlNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCTTimeDatePicker.Value.Hour);
-            xmlNode1.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCTTimeDatePicker.Value.Minute);
-            xmlNode2.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCTTimeDatePicker.Value.Second);
+            hourNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCTTimeDatePicker.Value.Hour);
+            minuteNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCTTimeDatePicker.Value.Minute);
+            secondNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCTTimeDatePicker.Value.Second);
 
-            // Value.Year is already an int, so the conversion only copies it.
-            int n_Year = Convert.ToInt32(_symDec16ConfigControl.STDCDDateTimePicker.Value.Year);
             // Reverses the +2000 applied on load, so 2024 is stored as 24. A year before 2000
             // would be stored as a negative number.
-            int y = n_Year - 2000;
-
-            xmlNode3.Attributes["value"].Value = Convert.ToString(y);
+            yearNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCDDateTimePicker.Value.Year - 2000);
 
             // The day of the month goes to the node named CurrentDate, matching the date argument
             // on load.
-            xmlNode4.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCDDateTimePicker.Value.Month);
-            xmlNode5.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCDDateTimePicker.Value.Day);
+            monthNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCDDateTimePicker.Value.Month);
+            dateNode.Attributes["value"].Value = Convert.ToString(_symDec16ConfigControl.STDCDDateTimePicker.Value.Day);
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='TimeFormat']");
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='TimeFormat']");
             // The combo index is stored. On load, 1 selects the Time format and other values
             // select 24-hour, so the list order must keep the entry meaning Time format at index
             // 1.
-            xmlNode6.Attributes["value"].Value = _symDec16ConfigControl.STDTFComboBox.SelectedIndex.ToString();
+            settingNode.Attributes["value"].Value = _symDec16ConfigControl.STDTFComboBox.SelectedIndex.ToString();
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetTimeZone']");
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetTimeZone']");
             // Stores the index of the selected domain item. Load maps it back with the
             // two-argument GetNearestIndex.
-            xmlNode6.Attributes["value"].Value = _symDec16ConfigControl.STDTZDomainUpDown.SelectedIndex.ToString();
+            settingNode.Attributes["value"].Value = _symDec16ConfigControl.STDTZDomainUpDown.SelectedIndex.ToString();
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='DateFormat']");
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='DateFormat']");
             // The load side only recognises indexes 0, 1 and 2, so the list order must match month
             // first, day first, then year first.
-            xmlNode6.Attributes["value"].Value = _symDec16ConfigControl.STDDFComboBox.SelectedIndex.ToString();
+            settingNode.Attributes["value"].Value = _symDec16ConfigControl.STDDFComboBox.SelectedIndex.ToString();
 
-            xmlNode6 = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetRegion']");
-            xmlNode6.Attributes["value"].Value = _symDec16ConfigControl.STDDSComboBox.SelectedIndex.ToString();
+            settingNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='DateTimeConfiguration']/ParamElement[@name='SetRegion']");
+            settingNode.Attributes["value"].Value = _symDec16ConfigControl.STDDSComboBox.SelectedIndex.ToString();
         }
 
         /// <summary>
