@@ -209,8 +209,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             node = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='Services']/ParamElement[@name='NameServiceType']");
             // The type index 0..3 (disable, DDNS, TZO, GnuDIP) is also what GetServiceEnabled and
             // SetServices branch on. Their checks for 1, 2 and 3 rely on this same item order.
-            int dd = Convert.ToInt32(node.Attributes["value"].Value);
-            _symDec16ConfigControl.NSNSComboBox.SelectedIndex = dd;
+            _symDec16ConfigControl.NSNSComboBox.SelectedIndex = Convert.ToInt32(node.Attributes["value"].Value);
         }
 
         /// <summary>
@@ -556,18 +555,18 @@ namespace SymDec16UserControl.SymDec16Configuration
                 // NSHTextBox holds DomainName for DDNS, HostName for TZO and DomainName for
                 // GnuDIP. SetServices writes it back to the element that matches the selected
                 // type.
-                XmlNode xmlnode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='DomainName']");
-                _symDec16ConfigControl.NSHTextBox.Text = xmlnode.Attributes["value"].Value;
+                XmlNode domainNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='DomainName']");
+                _symDec16ConfigControl.NSHTextBox.Text = domainNameNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServiceUsernameLabel.Visible = true;
                 _symDec16ConfigControl.NSNSUnTextBox.Visible = true;
-                XmlNode xmlnode1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='UserName']");
-                _symDec16ConfigControl.NSNSUnTextBox.Text = xmlnode1.Attributes["value"].Value;
+                XmlNode userNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='UserName']");
+                _symDec16ConfigControl.NSNSUnTextBox.Text = userNameNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServicePasswordLabel.Visible = true;
                 _symDec16ConfigControl.NSNSPwTextBox.Visible = true;
-                XmlNode xmlnode2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='Password']");
-                _symDec16ConfigControl.NSNSPwTextBox.Text = xmlnode2.Attributes["value"].Value;
+                XmlNode passwordNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='Password']");
+                _symDec16ConfigControl.NSNSPwTextBox.Text = passwordNode.Attributes["value"].Value;
             }
             else if (index == 2) // TZO
             {
@@ -584,18 +583,18 @@ namespace SymDec16UserControl.SymDec16Configuration
                 _symDec16ConfigControl.NSHostnameLabel.Visible = true;
                 _symDec16ConfigControl.NSHTextBox.Visible = true;
                 // TZO stores its hostname under HostName rather than DomainName.
-                XmlNode xmlnode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='HostName']");
-                _symDec16ConfigControl.NSHTextBox.Text = xmlnode.Attributes["value"].Value;
+                XmlNode hostNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='HostName']");
+                _symDec16ConfigControl.NSHTextBox.Text = hostNameNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServiceEmailLabel.Visible = true;
                 _symDec16ConfigControl.NSNSETextBox.Visible = true;
-                XmlNode xmlnode1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Email']");
-                _symDec16ConfigControl.NSNSETextBox.Text = xmlnode1.Attributes["value"].Value;
+                XmlNode emailNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Email']");
+                _symDec16ConfigControl.NSNSETextBox.Text = emailNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServiceKeyLabel.Visible = true;
                 _symDec16ConfigControl.NSNSKTextBox.Visible = true;
-                XmlNode xmlnode2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Key']");
-                _symDec16ConfigControl.NSNSKTextBox.Text = xmlnode2.Attributes["value"].Value;
+                XmlNode keyNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Key']");
+                _symDec16ConfigControl.NSNSKTextBox.Text = keyNode.Attributes["value"].Value;
             }
             else if (index == 3) // GnuDIP
             {
@@ -609,25 +608,25 @@ namespace SymDec16UserControl.SymDec16Configuration
 
                 _symDec16ConfigControl.NSHostnameLabel.Visible = true;
                 _symDec16ConfigControl.NSHTextBox.Visible = true;
-                XmlNode xmlnode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='DomainName']");
-                _symDec16ConfigControl.NSHTextBox.Text = xmlnode.Attributes["value"].Value;
+                XmlNode domainNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='DomainName']");
+                _symDec16ConfigControl.NSHTextBox.Text = domainNameNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServiceUsernameLabel.Visible = true;
                 _symDec16ConfigControl.NSNSUnTextBox.Visible = true;
-                XmlNode xmlnode1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='UserName']");
-                _symDec16ConfigControl.NSNSUnTextBox.Text = xmlnode1.Attributes["value"].Value;
+                XmlNode userNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='UserName']");
+                _symDec16ConfigControl.NSNSUnTextBox.Text = userNameNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServicePasswordLabel.Visible = true;
                 _symDec16ConfigControl.NSNSPwTextBox.Visible = true;
-                XmlNode xmlnode2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='Password']");
-                _symDec16ConfigControl.NSNSPwTextBox.Text = xmlnode2.Attributes["value"].Value;
+                XmlNode passwordNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='Password']");
+                _symDec16ConfigControl.NSNSPwTextBox.Text = passwordNode.Attributes["value"].Value;
 
                 _symDec16ConfigControl.NSNameServiceSvrAddrLabel.Visible = true;
                 _symDec16ConfigControl.NSNSSATextBox.Visible = true;
                 // GnuDIP is the only service with a server name, which is why the server address
                 // box is shown and filled only in this branch.
-                XmlNode xmlnode3 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='ServerName']");
-                _symDec16ConfigControl.NSNSSATextBox.Text = xmlnode3.Attributes["value"].Value;
+                XmlNode serverNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='ServerName']");
+                _symDec16ConfigControl.NSNSSATextBox.Text = serverNameNode.Attributes["value"].Value;
             }
         }
 
@@ -793,44 +792,44 @@ namespace SymDec16UserControl.SymDec16Configuration
             // or -1, and in those cases no service section is touched.
             node.Attributes["value"].Value = _symDec16ConfigControl.NSNSComboBox.SelectedIndex.ToString();
 
-            XmlNode node1;
-            XmlNode node2;
-            XmlNode node3;
+            XmlNode hostNode;
+            XmlNode accountNode;
+            XmlNode secretNode;
             // The index is read from the combo again rather than from the value just written. The
             // two are the same, because the write above used this same SelectedIndex.
             if (_symDec16ConfigControl.NSNSComboBox.SelectedIndex == 1) // DDNS
             {
-                node1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='DomainName']");
+                hostNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='DomainName']");
                 // The shared hostname box is saved to DomainName for DDNS. The same box goes to
                 // HostName for TZO below.
-                node1.Attributes["value"].Value = _symDec16ConfigControl.NSHTextBox.Text;
-                node2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='UserName']");
-                node2.Attributes["value"].Value = _symDec16ConfigControl.NSNSUnTextBox.Text;
-                node3 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='Password']");
-                node3.Attributes["value"].Value = _symDec16ConfigControl.NSNSPwTextBox.Text;
+                hostNode.Attributes["value"].Value = _symDec16ConfigControl.NSHTextBox.Text;
+                accountNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='UserName']");
+                accountNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSUnTextBox.Text;
+                secretNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='DDNS']/ParamElement[@name='Password']");
+                secretNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSPwTextBox.Text;
             }
             else if (_symDec16ConfigControl.NSNSComboBox.SelectedIndex == 2) // TZO
             {
-                node1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='HostName']");
-                node1.Attributes["value"].Value = _symDec16ConfigControl.NSHTextBox.Text;
-                node2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Email']");
+                hostNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='HostName']");
+                hostNode.Attributes["value"].Value = _symDec16ConfigControl.NSHTextBox.Text;
+                accountNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Email']");
                 // For TZO the email and key boxes are saved, while the username and password boxes
                 // are ignored.
-                node2.Attributes["value"].Value = _symDec16ConfigControl.NSNSETextBox.Text;
-                node3 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Key']");
-                node3.Attributes["value"].Value = _symDec16ConfigControl.NSNSKTextBox.Text;
+                accountNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSETextBox.Text;
+                secretNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='TZO']/ParamElement[@name='Key']");
+                secretNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSKTextBox.Text;
             }
             else if (_symDec16ConfigControl.NSNSComboBox.SelectedIndex == 3) // GnuDIP
             {
-                node1 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='DomainName']");
-                node1.Attributes["value"].Value = _symDec16ConfigControl.NSHTextBox.Text;
-                node2 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='UserName']");
-                node2.Attributes["value"].Value = _symDec16ConfigControl.NSNSUnTextBox.Text;
-                node3 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='Password']");
-                node3.Attributes["value"].Value = _symDec16ConfigControl.NSNSPwTextBox.Text;
+                hostNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='DomainName']");
+                hostNode.Attributes["value"].Value = _symDec16ConfigControl.NSHTextBox.Text;
+                accountNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='UserName']");
+                accountNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSUnTextBox.Text;
+                secretNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='Password']");
+                secretNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSPwTextBox.Text;
                 // GnuDIP is the only branch that saves the server address box.
-                XmlNode node4 = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='ServerName']");
-                node4.Attributes["value"].Value = _symDec16ConfigControl.NSNSSATextBox.Text;
+                XmlNode serverNameNode = _symDec16ConfigControl.GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GnuDIP']/ParamElement[@name='ServerName']");
+                serverNameNode.Attributes["value"].Value = _symDec16ConfigControl.NSNSSATextBox.Text;
             }
         }
 
