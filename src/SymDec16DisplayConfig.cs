@@ -49,16 +49,16 @@ namespace SymDec16UserControl.SymDec16Configuration
         {
             // GetNode's result is used without a null check, so a configuration missing this
             // parameter fails here. The same applies to every getter and setter in this class.
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayCurrentDateTime']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayCurrentDateTime']");
 
             // Only "0" and "1" are understood; any other value leaves the check box in its current
             // state. The same rule holds for the other flag readers below.
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "0")
+            if (node.Attributes.GetNamedItem("value").Value == "0")
             {
                 _symDec16ConfigControl.DCurTimeDatecheckBox.Checked = false;
             }
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "1")
+            if (node.Attributes.GetNamedItem("value").Value == "1")
             {
                 _symDec16ConfigControl.DCurTimeDatecheckBox.Checked = true;
             }
@@ -66,14 +66,14 @@ namespace SymDec16UserControl.SymDec16Configuration
 
         private void GetRecPlaybackSpeed()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayRecordPlaybackSpeed']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayRecordPlaybackSpeed']");
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "0")
+            if (node.Attributes.GetNamedItem("value").Value == "0")
             {
                 _symDec16ConfigControl.DRecPlayBSpeedcheckBox.Checked = false;
             }
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "1")
+            if (node.Attributes.GetNamedItem("value").Value == "1")
             {
                 _symDec16ConfigControl.DRecPlayBSpeedcheckBox.Checked = true;
             }
@@ -81,14 +81,14 @@ namespace SymDec16UserControl.SymDec16Configuration
 
         private void GetPlaybackTimeDate()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayPlaybackDateTime']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayPlaybackDateTime']");
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "0")
+            if (node.Attributes.GetNamedItem("value").Value == "0")
             {
                 _symDec16ConfigControl.DPBTimeDatecheckBox.Checked = false;
             }
             
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "1")
+            if (node.Attributes.GetNamedItem("value").Value == "1")
             {
                 _symDec16ConfigControl.DPBTimeDatecheckBox.Checked = true;
             }
@@ -96,14 +96,14 @@ namespace SymDec16UserControl.SymDec16Configuration
 
         private void GetCameraTitles()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTitle']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTitle']");
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "0")
+            if (node.Attributes.GetNamedItem("value").Value == "0")
             {
                 _symDec16ConfigControl.DCamTitlescheckBox.Checked = false;
             }
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "1")
+            if (node.Attributes.GetNamedItem("value").Value == "1")
             {
                 _symDec16ConfigControl.DCamTitlescheckBox.Checked = true;
             }
@@ -111,14 +111,14 @@ namespace SymDec16UserControl.SymDec16Configuration
 
         private void GetTextInsertion()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTextInsertion']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTextInsertion']");
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "0")
+            if (node.Attributes.GetNamedItem("value").Value == "0")
             {
                 _symDec16ConfigControl.DTextInsertioncheckBox.Checked = false;
             }
 
-            if (cAttrList.Attributes.GetNamedItem("value").Value == "1")
+            if (node.Attributes.GetNamedItem("value").Value == "1")
             {
                 _symDec16ConfigControl.DTextInsertioncheckBox.Checked = true;
             }
@@ -126,9 +126,9 @@ namespace SymDec16UserControl.SymDec16Configuration
 
         private void GetTextTimeout()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='TextTimeout']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='TextTimeout']");
 
-            int cSelectedTextTimeout = System.Convert.ToInt32(cAttrList.Attributes.GetNamedItem("value").Value);
+            int cSelectedTextTimeout = System.Convert.ToInt32(node.Attributes.GetNamedItem("value").Value);
 
             // Only values 0 to 99 are shown; anything outside that range leaves the combo box text
             // as it was. A non-numeric value makes Convert.ToInt32 throw a FormatException before
@@ -137,7 +137,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             {
                 // The raw attribute string is written, not the parsed number, so a stored "05"
                 // shows as "05" and may not match a list item such as "5".
-                _symDec16ConfigControl.DTextTimeoutcomboBox.Text = cAttrList.Attributes.GetNamedItem("value").Value;
+                _symDec16ConfigControl.DTextTimeoutcomboBox.Text = node.Attributes.GetNamedItem("value").Value;
             }
         }
 
@@ -161,79 +161,79 @@ namespace SymDec16UserControl.SymDec16Configuration
 
         private void SetCurrentTimeDate()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayCurrentDateTime']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayCurrentDateTime']");
 
             if (_symDec16ConfigControl.DCurTimeDatecheckBox.Checked == false)
             {
                 // The flag setters write "0" or "1" only, matching the two values the getters read
                 // back.
-                cAttrList.Attributes["value"].Value = "0";
+                node.Attributes["value"].Value = "0";
             }
             else
             {
-                cAttrList.Attributes["value"].Value = "1";
+                node.Attributes["value"].Value = "1";
             }
         }
 
         private void SetRecPlaybackSpeed()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayRecordPlaybackSpeed']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayRecordPlaybackSpeed']");
 
             if (_symDec16ConfigControl.DRecPlayBSpeedcheckBox.Checked == false)
             {
-                cAttrList.Attributes["value"].Value = "0";
+                node.Attributes["value"].Value = "0";
             }
             else
             {
-                cAttrList.Attributes["value"].Value = "1";
+                node.Attributes["value"].Value = "1";
             }
         }
 
         private void SetPlaybackTimeDate()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayPlaybackDateTime']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayPlaybackDateTime']");
 
             if (_symDec16ConfigControl.DPBTimeDatecheckBox.Checked == false)
             {
-                cAttrList.Attributes["value"].Value = "0";
+                node.Attributes["value"].Value = "0";
             }
             else
             {
-                cAttrList.Attributes["value"].Value = "1";
+                node.Attributes["value"].Value = "1";
             }
         }
 
         private void SetCameraTitles()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTitle']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTitle']");
 
             if (_symDec16ConfigControl.DCamTitlescheckBox.Checked == false)
             {
-                cAttrList.Attributes["value"].Value = "0";
+                node.Attributes["value"].Value = "0";
             }
             else
             {
-                cAttrList.Attributes["value"].Value = "1";
+                node.Attributes["value"].Value = "1";
             }
         }
 
         private void SetTextInsertion()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTextInsertion']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='DisplayTextInsertion']");
 
             if (_symDec16ConfigControl.DTextInsertioncheckBox.Checked == false)
             {
-                cAttrList.Attributes["value"].Value = "0";
+                node.Attributes["value"].Value = "0";
             }
             else
             {
-                cAttrList.Attributes["value"].Value = "1";
+                node.Attributes["value"].Value = "1";
             }
         }
 
         private void SetTextTimeout()
         {
-            XmlNode cAttrList = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='TextTimeout']");
+            XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='DisplaySettings']/ParamElement[@name='TextTimeout']");
 
             // Uses Text, so a value typed into the box, or a stored one that matches no list item,
             // is saved as shown. Text that is not a number from 0 to 99, the range that
@@ -241,7 +241,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             int cTextTimeout;
             if (int.TryParse(_symDec16ConfigControl.DTextTimeoutcomboBox.Text, out cTextTimeout) && cTextTimeout >= 0 && cTextTimeout <= 99)
             {
-                cAttrList.Attributes["value"].Value = _symDec16ConfigControl.DTextTimeoutcomboBox.Text;
+                node.Attributes["value"].Value = _symDec16ConfigControl.DTextTimeoutcomboBox.Text;
             }
         }
 
