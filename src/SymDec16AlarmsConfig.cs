@@ -565,10 +565,10 @@ namespace SymDec16UserControl.SymDec16Configuration
                 // 4, 6 the P flag. Reordering the children or inserting a child in the
                 // configuration shifts every meaning below. A group with fewer than seven children
                 // fails at the first missing index.
-                var temp = aaioGroup[alarmNumber];
+                var actionGroup = aaioGroup[alarmNumber];
 
                 // Same rule as the notifications: exactly "0" means unchecked.
-                if (temp.ChildNodes[0].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[0].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOBCheckBox.Checked = false;
                 }
@@ -577,7 +577,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOBCheckBox.Checked = true;
                 }
 
-                if (temp.ChildNodes[1].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[1].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOECheckBox.Checked = false;
                 }
@@ -586,7 +586,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOECheckBox.Checked = true;
                 }
 
-                if (temp.ChildNodes[2].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[2].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOAO1CheckBox.Checked = false;
                 }
@@ -595,7 +595,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOAO1CheckBox.Checked = true;
                 }
 
-                if (temp.ChildNodes[3].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[3].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOAO2CheckBox.Checked = false;
                 }
@@ -604,7 +604,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOAO2CheckBox.Checked = true;
                 }
 
-                if (temp.ChildNodes[4].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[4].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOAO3CheckBox.Checked = false;
                 }
@@ -613,7 +613,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOAO3CheckBox.Checked = true;
                 }
 
-                if (temp.ChildNodes[5].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[5].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOAO4CheckBox.Checked = false;
                 }
@@ -622,7 +622,7 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOAO4CheckBox.Checked = true;
                 }
 
-                if (temp.ChildNodes[6].Attributes["value"].Value == "0")
+                if (actionGroup.ChildNodes[6].Attributes["value"].Value == "0")
                 {
                     _symDec16ConfigControl.AAIOPCheckBox.Checked = false;
                 }
@@ -640,12 +640,12 @@ namespace SymDec16UserControl.SymDec16Configuration
 
             if (alarmNumber < aaioPreset.Count)
             {
-                var temp = aaioPreset[alarmNumber];
+                var presetGroup = aaioPreset[alarmNumber];
 
                 // The preset enable flags use the opposite test from the other flags. Only the
                 // exact string "1" checks the box, and any other value, including "2" or an empty
                 // string, shows as unchecked.
-                if (temp.ChildNodes[0].Attributes["value"].Value == "1")
+                if (presetGroup.ChildNodes[0].Attributes["value"].Value == "1")
                 {
                     _symDec16ConfigControl.AAIOP1ECheckBox.Checked = true;
                 }
@@ -656,16 +656,16 @@ namespace SymDec16UserControl.SymDec16Configuration
 
                 // Copied as raw text, not as an index, so the combo box shows the stored string
                 // even when it matches none of its items.
-                _symDec16ConfigControl.AAIOP1BComboBox.Text = temp.ChildNodes[1].Attributes["value"].Value;
+                _symDec16ConfigControl.AAIOP1BComboBox.Text = presetGroup.ChildNodes[1].Attributes["value"].Value;
                 // Address and preset numbers must parse as integers and lie within each
                 // NumericUpDown's range. Otherwise FormatException or ArgumentOutOfRangeException
                 // is thrown, and the later presets are not loaded.
-                _symDec16ConfigControl.AAIOP1AddrNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[2].Attributes["value"].Value);
-                _symDec16ConfigControl.AAIOP1PreNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[3].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP1AddrNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[2].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP1PreNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[3].Attributes["value"].Value);
 
 
                 // Second preset, children 4 to 7. Same layout and rules as the first.
-                if (temp.ChildNodes[4].Attributes["value"].Value == "1")
+                if (presetGroup.ChildNodes[4].Attributes["value"].Value == "1")
                 {
                     _symDec16ConfigControl.AAIOP2ECheckBox.Checked = true;
                 }
@@ -674,13 +674,13 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOP2ECheckBox.Checked = false;
                 }
 
-                _symDec16ConfigControl.AAIOP2BComboBox.Text = temp.ChildNodes[5].Attributes["value"].Value;
-                _symDec16ConfigControl.AAIOP2AddrNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[6].Attributes["value"].Value);
-                _symDec16ConfigControl.AAIOP2PreNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[7].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP2BComboBox.Text = presetGroup.ChildNodes[5].Attributes["value"].Value;
+                _symDec16ConfigControl.AAIOP2AddrNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[6].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP2PreNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[7].Attributes["value"].Value);
 
 
                 // Third preset, children 8 to 11.
-                if (temp.ChildNodes[8].Attributes["value"].Value == "1")
+                if (presetGroup.ChildNodes[8].Attributes["value"].Value == "1")
                 {
                     _symDec16ConfigControl.AAIOP3ECheckBox.Checked = true;
                 }
@@ -689,14 +689,14 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOP3ECheckBox.Checked = false;
                 }
 
-                _symDec16ConfigControl.AAIOP3BComboBox.Text = temp.ChildNodes[9].Attributes["value"].Value;
-                _symDec16ConfigControl.AAIOP3AddrNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[10].Attributes["value"].Value);
-                _symDec16ConfigControl.AAIOP3PreNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[11].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP3BComboBox.Text = presetGroup.ChildNodes[9].Attributes["value"].Value;
+                _symDec16ConfigControl.AAIOP3AddrNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[10].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP3PreNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[11].Attributes["value"].Value);
 
 
                 // Fourth preset, children 12 to 15. The group needs at least 16 children, or this
                 // block throws.
-                if (temp.ChildNodes[12].Attributes["value"].Value == "1")
+                if (presetGroup.ChildNodes[12].Attributes["value"].Value == "1")
                 {
                     _symDec16ConfigControl.AAIOP4ECheckBox.Checked = true;
                 }
@@ -705,9 +705,9 @@ namespace SymDec16UserControl.SymDec16Configuration
                     _symDec16ConfigControl.AAIOP4ECheckBox.Checked = false;
                 }
 
-                _symDec16ConfigControl.AAIOP4BComboBox.Text = temp.ChildNodes[13].Attributes["value"].Value;
-                _symDec16ConfigControl.AAIOP4AddrNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[14].Attributes["value"].Value);
-                _symDec16ConfigControl.AAIOP4PreNumUpDown.Value = Convert.ToInt32(temp.ChildNodes[15].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP4BComboBox.Text = presetGroup.ChildNodes[13].Attributes["value"].Value;
+                _symDec16ConfigControl.AAIOP4AddrNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[14].Attributes["value"].Value);
+                _symDec16ConfigControl.AAIOP4PreNumUpDown.Value = Convert.ToInt32(presetGroup.ChildNodes[15].Attributes["value"].Value);
             }
         }
         /// <summary>
@@ -1239,69 +1239,69 @@ namespace SymDec16UserControl.SymDec16Configuration
             {
                 // The child positions must match GetAlarmInOut: 0 Buzzer, 1 Email, 2 to 5 Alarm
                 // Outputs 1 to 4, 6 the P flag.
-                var temp = aaioGroup[alarmNumber];
+                var actionGroup = aaioGroup[alarmNumber];
 
                 if (_symDec16ConfigControl.AAIOBCheckBox.Checked == false)
                 {
-                    temp.ChildNodes[0].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[0].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[0].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[0].Attributes["value"].Value = "1";
                 }
 
                 if (_symDec16ConfigControl.AAIOECheckBox.Checked == false)
                 {
-                    temp.ChildNodes[1].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[1].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[1].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[1].Attributes["value"].Value = "1";
                 }
 
                 if (_symDec16ConfigControl.AAIOAO1CheckBox.Checked == false)
                 {
-                    temp.ChildNodes[2].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[2].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[2].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[2].Attributes["value"].Value = "1";
                 }
 
                 if (_symDec16ConfigControl.AAIOAO2CheckBox.Checked == false)
                 {
-                    temp.ChildNodes[3].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[3].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[3].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[3].Attributes["value"].Value = "1";
                 }
 
                 if (_symDec16ConfigControl.AAIOAO3CheckBox.Checked == false)
                 {
-                    temp.ChildNodes[4].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[4].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[4].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[4].Attributes["value"].Value = "1";
                 }
 
                 if (_symDec16ConfigControl.AAIOAO4CheckBox.Checked == false)
                 {
-                    temp.ChildNodes[5].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[5].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[5].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[5].Attributes["value"].Value = "1";
                 }
 
                 if (_symDec16ConfigControl.AAIOPCheckBox.Checked == false)
                 {
-                    temp.ChildNodes[6].Attributes["value"].Value = "0";
+                    actionGroup.ChildNodes[6].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[6].Attributes["value"].Value = "1";
+                    actionGroup.ChildNodes[6].Attributes["value"].Value = "1";
                 }
             }
 
@@ -1311,69 +1311,69 @@ namespace SymDec16UserControl.SymDec16Configuration
             {
                 // Same 16-child layout as the load, four children per preset: enable, B text,
                 // address, preset number.
-                var temp = aaioPreset[alarmNumber];
+                var presetGroup = aaioPreset[alarmNumber];
 
                 if (_symDec16ConfigControl.AAIOP1ECheckBox.Checked == false)
                 {
                     // Writes "0" or "1". The load treats only "1" as enabled, so this encoding
                     // round-trips.
-                    temp.ChildNodes[0].Attributes["value"].Value = "0";
+                    presetGroup.ChildNodes[0].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[0].Attributes["value"].Value = "1";
+                    presetGroup.ChildNodes[0].Attributes["value"].Value = "1";
                 }
 
                 // The combo box text is stored as typed or selected. No check confirms that it is
                 // one of the listed items.
-                temp.ChildNodes[1].Attributes["value"].Value = _symDec16ConfigControl.AAIOP1BComboBox.Text;
-                temp.ChildNodes[2].Attributes["value"].Value = _symDec16ConfigControl.AAIOP1AddrNumUpDown.Value.ToString();
-                temp.ChildNodes[3].Attributes["value"].Value = _symDec16ConfigControl.AAIOP1PreNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[1].Attributes["value"].Value = _symDec16ConfigControl.AAIOP1BComboBox.Text;
+                presetGroup.ChildNodes[2].Attributes["value"].Value = _symDec16ConfigControl.AAIOP1AddrNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[3].Attributes["value"].Value = _symDec16ConfigControl.AAIOP1PreNumUpDown.Value.ToString();
 
 
                 if (_symDec16ConfigControl.AAIOP2ECheckBox.Checked == false)
                 {
-                    temp.ChildNodes[4].Attributes["value"].Value = "0";
+                    presetGroup.ChildNodes[4].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[4].Attributes["value"].Value = "1";
+                    presetGroup.ChildNodes[4].Attributes["value"].Value = "1";
                 }
 
                 // Second preset, children 4 to 7.
-                temp.ChildNodes[5].Attributes["value"].Value = _symDec16ConfigControl.AAIOP2BComboBox.Text;
-                temp.ChildNodes[6].Attributes["value"].Value = _symDec16ConfigControl.AAIOP2AddrNumUpDown.Value.ToString();
-                temp.ChildNodes[7].Attributes["value"].Value = _symDec16ConfigControl.AAIOP2PreNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[5].Attributes["value"].Value = _symDec16ConfigControl.AAIOP2BComboBox.Text;
+                presetGroup.ChildNodes[6].Attributes["value"].Value = _symDec16ConfigControl.AAIOP2AddrNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[7].Attributes["value"].Value = _symDec16ConfigControl.AAIOP2PreNumUpDown.Value.ToString();
 
 
                 if (_symDec16ConfigControl.AAIOP3ECheckBox.Checked == false)
                 {
-                    temp.ChildNodes[8].Attributes["value"].Value = "0";
+                    presetGroup.ChildNodes[8].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[8].Attributes["value"].Value = "1";
+                    presetGroup.ChildNodes[8].Attributes["value"].Value = "1";
                 }
 
                 // Third preset, children 8 to 11.
-                temp.ChildNodes[9].Attributes["value"].Value = _symDec16ConfigControl.AAIOP3BComboBox.Text;
-                temp.ChildNodes[10].Attributes["value"].Value = _symDec16ConfigControl.AAIOP3AddrNumUpDown.Value.ToString();
-                temp.ChildNodes[11].Attributes["value"].Value = _symDec16ConfigControl.AAIOP3PreNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[9].Attributes["value"].Value = _symDec16ConfigControl.AAIOP3BComboBox.Text;
+                presetGroup.ChildNodes[10].Attributes["value"].Value = _symDec16ConfigControl.AAIOP3AddrNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[11].Attributes["value"].Value = _symDec16ConfigControl.AAIOP3PreNumUpDown.Value.ToString();
 
 
                 if (_symDec16ConfigControl.AAIOP4ECheckBox.Checked == false)
                 {
-                    temp.ChildNodes[12].Attributes["value"].Value = "0";
+                    presetGroup.ChildNodes[12].Attributes["value"].Value = "0";
                 }
                 else
                 {
-                    temp.ChildNodes[12].Attributes["value"].Value = "1";
+                    presetGroup.ChildNodes[12].Attributes["value"].Value = "1";
                 }
 
                 // Fourth preset, children 12 to 15.
-                temp.ChildNodes[13].Attributes["value"].Value = _symDec16ConfigControl.AAIOP4BComboBox.Text;
-                temp.ChildNodes[14].Attributes["value"].Value = _symDec16ConfigControl.AAIOP4AddrNumUpDown.Value.ToString();
-                temp.ChildNodes[15].Attributes["value"].Value = _symDec16ConfigControl.AAIOP4PreNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[13].Attributes["value"].Value = _symDec16ConfigControl.AAIOP4BComboBox.Text;
+                presetGroup.ChildNodes[14].Attributes["value"].Value = _symDec16ConfigControl.AAIOP4AddrNumUpDown.Value.ToString();
+                presetGroup.ChildNodes[15].Attributes["value"].Value = _symDec16ConfigControl.AAIOP4PreNumUpDown.Value.ToString();
             }
         }
     }
