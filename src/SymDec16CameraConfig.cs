@@ -1302,9 +1302,9 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// source and the targets are indexed from camera 16, so camera 17 reads node 1. Targets
         /// below 16 give a negative index and are skipped.
         /// </summary>
-        private void CopySourceIPAddress(int cameraNo, int[] arrCamerano, string camersSettingsxPath)
+        private void CopySourceIPAddress(int cameraNo, int[] arrCamerano, string camerasSettingsxPath)
         {
-            XmlNodeList nodes = _symDec16ConfigControl.GetNodes(camersSettingsxPath);
+            XmlNodeList nodes = _symDec16ConfigControl.GetNodes(camerasSettingsxPath);
 
             // The source must be an IP camera, so cameraNo is at least 16, and its node must
             // exist. Otherwise nothing is copied.
@@ -1332,22 +1332,22 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// </summary>
         private void CopyRecordInput(int cameraNo, int[] arrCamerano)
         {
-            XmlNode iprecinputnode = null;
+            XmlNode sourceinputnode = null;
             XmlNodeList iprecinputnodes = _symDec16ConfigControl.GetNodes("//GroupElement[@name='Recording']/GroupElement[@name='IPRecordInput']/ParamElement");
             XmlNodeList analoginputnodes = _symDec16ConfigControl.GetNodes("//GroupElement[@name='Recording']/GroupElement[@name='RecordInput']/ParamElement");
             
-            // For an IP source with no node in the IP list, iprecinputnode stays null and the copy
+            // For an IP source with no node in the IP list, sourceinputnode stays null and the copy
             // below is skipped.
             if (cameraNo > 15 && cameraNo - 16 < iprecinputnodes.Count)
             {
-                iprecinputnode = iprecinputnodes[cameraNo - 16];
+                sourceinputnode = iprecinputnodes[cameraNo - 16];
             }
             else if (cameraNo <= 15)
             {
-                iprecinputnode = analoginputnodes[cameraNo];
+                sourceinputnode = analoginputnodes[cameraNo];
             }
 
-            if (iprecinputnodes != null && analoginputnodes != null && iprecinputnode != null && arrCamerano != null)
+            if (iprecinputnodes != null && analoginputnodes != null && sourceinputnode != null && arrCamerano != null)
             {
                 int arrIndex = 0;
                 for (int index = 0; index < arrCamerano.Length; index++)
@@ -1358,11 +1358,11 @@ namespace SymDec16UserControl.SymDec16Configuration
                     // either list are skipped.
                     if (arrIndex > 15 && arrIndex - 16 < iprecinputnodes.Count)
                     {
-                        iprecinputnodes[arrIndex - 16].Attributes["value"].Value = iprecinputnode.Attributes["value"].Value;
+                        iprecinputnodes[arrIndex - 16].Attributes["value"].Value = sourceinputnode.Attributes["value"].Value;
                     }
                     else if (arrIndex <= 15 && arrIndex < analoginputnodes.Count)
                     {
-                        analoginputnodes[arrIndex].Attributes["value"].Value = iprecinputnode.Attributes["value"].Value;                        
+                        analoginputnodes[arrIndex].Attributes["value"].Value = sourceinputnode.Attributes["value"].Value;                        
                     }
 
                 }
@@ -1374,9 +1374,9 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// in the same list. Nodes are matched by position, so the list must be ordered by camera
         /// number starting at 0.
         /// </summary>
-        private void CopyNodes(int cameraNo, int[] arrCamerano, string camersSettingsxPath)
+        private void CopyNodes(int cameraNo, int[] arrCamerano, string camerasSettingsxPath)
         {
-            XmlNodeList nodes = _symDec16ConfigControl.GetNodes(camersSettingsxPath);
+            XmlNodeList nodes = _symDec16ConfigControl.GetNodes(camerasSettingsxPath);
 
             // A source camera beyond the end of the list copies nothing. For example, an IP camera
             // in a list that only holds analog entries leaves every target unchanged.
@@ -1402,29 +1402,29 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// Motion grids are looked up by name instead of by position. Camera n uses the group named
         /// "Camera" followed by n+1, so camera 0 reads Camera1 and camera 15 reads Camera16.
         /// </summary>
-        private void CopyMotionNodes(int cameraNo, int[] arrCamerano, string camersSettingsxPath)
+        private void CopyMotionNodes(int cameraNo, int[] arrCamerano, string camerasSettingsxPath)
         {
             string xpath;
             XmlNode node;
-            XmlNode origionalnode;
+            XmlNode originalnode;
 
             if (arrCamerano != null)
             {
                 // The caller passes an XPath that ends inside an open name literal. This line
                 // closes the quote and the predicate after appending the 1-based camera number.
-                xpath = camersSettingsxPath + (cameraNo + 1).ToString() + "']/ParamElement";
+                xpath = camerasSettingsxPath + (cameraNo + 1).ToString() + "']/ParamElement";
 
-                origionalnode = _symDec16ConfigControl.GetNode(xpath);
+                originalnode = _symDec16ConfigControl.GetNode(xpath);
 
                 foreach (int cameranoindex in arrCamerano)
                 {
-                    xpath = camersSettingsxPath + (cameranoindex + 1).ToString() + "']/ParamElement";
+                    xpath = camerasSettingsxPath + (cameranoindex + 1).ToString() + "']/ParamElement";
 
                     // GetNode is called for every target, including IP cameras. The assignment
                     // below needs a node with a value attribute for every selected camera.
                     node = _symDec16ConfigControl.GetNode(xpath);
 
-                    node.Attributes["value"].Value = origionalnode.Attributes["value"].Value;
+                    node.Attributes["value"].Value = originalnode.Attributes["value"].Value;
                 }
             }
         }
@@ -1433,9 +1433,9 @@ namespace SymDec16UserControl.SymDec16Configuration
         /// Copies a whole alarm-input group, one child per input, from the source camera to each
         /// target. Children are matched by position.
         /// </summary>
-        private void CopyAlarmNodes(int cameraNo, int[] arrCamerano, string camersSettingsxPath)
+        private void CopyAlarmNodes(int cameraNo, int[] arrCamerano, string camerasSettingsxPath)
         {
-            XmlNodeList nodes = _symDec16ConfigControl.GetNodes(camersSettingsxPath);
+            XmlNodeList nodes = _symDec16ConfigControl.GetNodes(camerasSettingsxPath);
 
             if (nodes != null && cameraNo < nodes.Count && arrCamerano != null)
             {
