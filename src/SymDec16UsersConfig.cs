@@ -114,8 +114,7 @@ namespace SymDec16UserControl.SymDec16Configuration
             // Get the count for local users that can be supported
             XmlNode node = _symDec16ConfigControl.GetNode("//GroupElement[@name='UserManagement']");
             // Throws if UserCount is missing or not an integer.
-            int supportedUsers = Convert.ToInt32(node.Attributes["UserCount"].Value);
-            return supportedUsers;
+            return Convert.ToInt32(node.Attributes["UserCount"].Value);
         }
 
         /// <summary>

@@ -64,11 +64,11 @@ namespace SymDec16UserControl.SymDec16Configuration {
         private void LoadXML(string xmlString) {
             //Attach the XML with XMLDocument
             this.symDec16XmlDoc.LoadXml(xmlString);
-            XmlNode node1 = GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GUIStatus']/ParamElement[@name='StreamFormat']");
-            if ( node1 == null )
+            XmlNode streamFormatNode = GetNode("//GroupElement[@name='NetworkSettings']/GroupElement[@name='GUIStatus']/ParamElement[@name='StreamFormat']");
+            if ( streamFormatNode == null )
                 InitializeRateCombos(false);
             else
-                if (System.Convert.ToInt32(node1.Attributes["value"].Value) == 2)
+                if (System.Convert.ToInt32(streamFormatNode.Attributes["value"].Value) == 2)
                     InitializeRateCombos(true);
                 else
                     InitializeRateCombos(false);
@@ -176,8 +176,7 @@ namespace SymDec16UserControl.SymDec16Configuration {
         /// </summary>
         /// <param name="Xpath">Xml Path to the node</param>
         internal XmlNode GetNode(string Xpath) {
-            XmlNode node = this.symDec16XmlDoc.SelectSingleNode(Xpath);
-            return node;
+            return this.symDec16XmlDoc.SelectSingleNode(Xpath);
         }
         #endregion
 
