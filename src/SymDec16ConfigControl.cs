@@ -21,11 +21,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		private System.Windows.Forms.TabPage InfoNetworkTab;
 		private System.Windows.Forms.TabPage InfoLogTab;
 
-		/// <summary>
-		/// The caption labels on the info pages are private. The value labels that follow (IH, IS
-		/// and IN prefixes) are internal, so any type in the assembly can reach them, and renaming
-		/// one affects code outside this class.
-		/// </summary>
 		private System.Windows.Forms.Label InfoHealthSystemLabel;
 		private System.Windows.Forms.Label InfoHealthDisk1Label;
 		private System.Windows.Forms.Label InfoHealthDisk2Label;
@@ -106,11 +101,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		private System.Windows.Forms.Label DTextTimeoutminsLabel;
 
 		private System.Windows.Forms.Label ScheduleInfoLabel;
-        /// <summary>
-        /// This is the camera selector. While nothing is picked, SelectedIndex is -1 and
-        /// SelectedItem is null, so code that uses it as a camera index must handle that case
-        /// first.
-        /// </summary>
         internal System.Windows.Forms.ComboBox CamerasSelectCameraComboBox;
 		private System.Windows.Forms.Label CamerasSelectCameraLabel;
 		private System.Windows.Forms.TabPage RecordingTab;
@@ -259,12 +249,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		internal System.Windows.Forms.CheckBox SFPLOCheckBox;
 		internal System.Windows.Forms.CheckBox SFPPTCheckbox;
 		internal System.Windows.Forms.ComboBox SFPPDComboBox;
-		/// <summary>
-		/// NumericUpDown.Value is a decimal, so reads need converting before use as an int. Setting
-		/// it outside Minimum to Maximum throws ArgumentOutOfRangeException, so a value loaded from
-		/// elsewhere must be in range before assignment. The same applies to every NumericUpDown in
-		/// this class.
-		/// </summary>
 		internal System.Windows.Forms.NumericUpDown SFPRNumericUpDown;
 		internal System.Windows.Forms.NumericUpDown SFPDMBNumericUpDown;
 		internal System.Windows.Forms.NumericUpDown SFPDMANumericUpDown;
@@ -285,10 +269,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		/// in two separate pickers, so a full timestamp has to be built from both.
 		/// </summary>
 		internal System.Windows.Forms.DateTimePicker STDCTTimeDatePicker;
-		/// <summary>
-		/// DomainUpDown keeps its items as objects shown by their text. SelectedIndex stays -1
-		/// while no item is selected.
-		/// </summary>
 		internal System.Windows.Forms.DomainUpDown STDTZDomainUpDown;
 		internal System.Windows.Forms.DateTimePicker STDCDDateTimePicker;
 		internal System.Windows.Forms.ComboBox STDDFComboBox;
@@ -494,10 +474,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		private System.Windows.Forms.Label NetIPSettingsDNS2Label;
 		private System.Windows.Forms.Label NetIPSettingsEtherPasswdLabel;
 		private System.Windows.Forms.GroupBox NetworkPPPoEGroupBox;
-		/// <summary>
-		/// The address fields are plain TextBox controls, so whatever the operator types arrives as
-		/// free text. Nothing in the control itself restricts it to an address.
-		/// </summary>
 		internal System.Windows.Forms.TextBox NIPSIPTextBox;
 		internal System.Windows.Forms.TextBox NIPSSTextBox;
 		internal System.Windows.Forms.TextBox NIPSGTextBox;
@@ -651,27 +627,17 @@ namespace SymDec16UserControl.SymDec16Configuration
 		internal System.Windows.Forms.TextBox NNSAS2TextBox;
 		internal System.Windows.Forms.TextBox NNSAS1TextBox;
 		internal System.Windows.Forms.Label CamerasRecSourceAddLabel;
-		/// <summary>
-		/// Disposing this container disposes every component that was added to it.
-		/// </summary>
 		private System.ComponentModel.IContainer components;
 		#endregion
 
 		#region Variables
-		/// <summary>
-		/// Holds raw XML text. It is null until first assigned, so a test for empty text alone does
-		/// not cover the unset case.
-		/// </summary>
 		private string _dataXml;
-		/// <summary>
-		/// The device handle is null until assigned, so nothing may call through it before then.
-		/// </summary>
 		private GE.Security.SymSDK2.API.IDevice m_objIDevice;
 
 		/// <summary>
 		/// There is one config object per top-level page: cameras, schedule, alarms, users,
 		/// network, display, system and info. These match the eight tab pages declared at the top
-		/// of the class. Each is null until assigned, as every reference field is.
+		/// of the class.
 		/// </summary>
 		private SymDec16CameraConfig symDec16CameraConfig;
 		private SymDec16ScheduleConfig symDec16ScheduleConfig;
@@ -698,10 +664,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		internal ComboBox STDTFComboBox;
 		internal ComboBox NSCComboBox;
 		private Panel RatesPanel;
-		/// <summary>
-		/// ErrorProvider shows an icon and message beside a control. Passing an empty message for
-		/// that control clears it again.
-		/// </summary>
 		private ErrorProvider errProvider;
 		internal StreamDisplayControl streamDisplayControl1;
 		internal TextBox txtLocalUserName;
@@ -723,9 +685,6 @@ namespace SymDec16UserControl.SymDec16Configuration
 		private Label lblLocalUsersMsg;
 		internal ComboBox CAVBComboBox;
 		private SaveXmlToDevice saveXmlToDevice;
-		/// <summary>
-		/// Starts false, the default for a bool field.
-		/// </summary>
 		private bool addUser;
 		#endregion
     }
